@@ -49,7 +49,10 @@ bool Run(string[] w)
             Made(new Customer(data.Customers) { UserName = w[1], CustomerName = string.Join(' ', w[2..]) });
             return true;
         case "product" when w.Length == 4:
-            Made(new Product(data.Products) { ProductName = w[1], ProductPrice = decimal.Parse(w[2]), ProductWeight = double.Parse(w[3]) });
+            // Numbers are read before the product is made: a new entity joins its set at once.
+            decimal price = decimal.Parse(w[2]);
+            double weight = double.Parse(w[3]);
+            Made(new Product(data.Products) { ProductName = w[1], ProductPrice = price, ProductWeight = weight });
             return true;
         case "order" when w.Length == 2:
             Customer customer = data.Customers_Single(int.Parse(w[1]));
@@ -58,7 +61,8 @@ bool Run(string[] w)
         case "detail" when w.Length == 4:
             Order order = data.Orders_Single(int.Parse(w[1]));
             Product product = data.Products_Single(int.Parse(w[2]));
-            Made(new OrderDetail(data.OrderDetails) { Order = order, Product = product, Quantity = int.Parse(w[3]) });
+            int quantity = int.Parse(w[3]);
+            Made(new OrderDetail(data.OrderDetails) { Order = order, Product = product, Quantity = quantity });
             return true;
         case "set" when w.Length >= 3 && last != null:
             PropertyInfo property = last.GetType().GetProperty(w[1]);

@@ -62,9 +62,11 @@ namespace Microsoft.LightSwitch.Framework
             }
         }
 
-        // As the database's identity column would: each new entity gets the next Id of its set.
+        // As the database's identity column would: each new entity gets the next Id of its set,
+        // past any Id that an entity was given by hand.
         void IEntitySet.AssignIds()
         {
+            this.lastId = this.entities.Select(e => e.Id).Append(this.lastId).Max();
             foreach (IEntityDetails entity in this.entities.Where(e => e.Id == 0))
             {
                 entity.Id = ++this.lastId;

@@ -165,6 +165,14 @@ namespace LightSwitchApplication.Tests
 
             Assert.Equal(firstId, first.Id);
             Assert.Equal(firstId + 1, second.Id);
+
+            Customer givenId = this.NewCustomer("cy", "Cy");
+            givenId.Id = second.Id + 1;
+            Customer third = this.NewCustomer("dee", "Dee");
+            this.Data.SaveChanges();
+
+            Assert.Equal(second.Id + 2, third.Id);
+            Assert.Same(third, this.Data.Customers_Single(third.Id));
         }
 
         [Fact]
