@@ -48,42 +48,42 @@ namespace LightSwitchApplication
         
         public Customer Customers_Single(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Customer>)this.Details.Methods.Customers_Single.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Customers_Single.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public Customer Customers_SingleOrDefault(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Customer>)this.Details.Methods.Customers_SingleOrDefault.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Customers_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public Product Products_Single(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Product>)this.Details.Methods.Products_Single.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Products_Single.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public Product Products_SingleOrDefault(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Product>)this.Details.Methods.Products_SingleOrDefault.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Products_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public Order Orders_Single(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Order>)this.Details.Methods.Orders_Single.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Orders_Single.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public Order Orders_SingleOrDefault(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, Order>)this.Details.Methods.Orders_SingleOrDefault.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.Orders_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public OrderDetail OrderDetails_Single(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, OrderDetail>)this.Details.Methods.OrderDetails_Single.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.OrderDetails_Single.CreateInvocation(new object[] { Id }).Execute();
         }
         
         public OrderDetail OrderDetails_SingleOrDefault(global::System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, ApplicationData.DetailsClass, OrderDetail>)this.Details.Methods.OrderDetails_SingleOrDefault.CreateInvocation(new object[] { Id })).Execute();
+            return this.Details.Methods.OrderDetails_SingleOrDefault.CreateInvocation(new object[] { Id }).Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -44,8 +44,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                Microsoft.LightSwitch.IApplication<DataWorkspace> r = LightSwitchApplication.Application.Current;
-                return r;
+                return LightSwitchApplication.Application.Current;
             }
         }
 
@@ -58,8 +57,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                DataWorkspace r = ((DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace);
-                return r;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -178,8 +176,7 @@ namespace LightSwitchApplication
             
             private static bool __Customer_AllowSaveWithErrors(Customer e)
             {
-                bool ret = false;
-                return ret;
+                return false;
             }
             
             public DetailsClass() : 
@@ -276,8 +273,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(Customer e)
                 {
-                    bool ret = false;
-                    return ret;
+                    return false;
                 }
 
                 /// <summary>
@@ -326,8 +322,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _UserName_ComputeIsReadOnly(Customer e)
                 {
-                    bool ret = false;
-                    return ret;
+                    return false;
                 }
 
                 /// <summary>
@@ -376,8 +371,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _CustomerName_ComputeIsReadOnly(Customer e)
                 {
-                    bool ret = false;
-                    return ret;
+                    return false;
                 }
 
                 /// <summary>

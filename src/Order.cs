@@ -44,8 +44,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                Microsoft.LightSwitch.IApplication<DataWorkspace> r = LightSwitchApplication.Application.Current;
-                return r;
+                return LightSwitchApplication.Application.Current;
             }
         }
 
@@ -58,8 +57,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                DataWorkspace r = ((DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace);
-                return r;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -129,8 +127,7 @@ namespace LightSwitchApplication
             
             private static bool __Order_AllowSaveWithErrors(Order e)
             {
-                bool ret = false;
-                return ret;
+                return false;
             }
             
             public DetailsClass() : 
@@ -211,8 +208,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(Order e)
                 {
-                    bool ret = false;
-                    return ret;
+                    return false;
                 }
 
                 /// <summary>
@@ -261,8 +257,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Customer_ComputeIsReadOnly(Order e)
                 {
-                    bool ret = false;
-                    return ret;
+                    return false;
                 }
 
                 /// <summary>

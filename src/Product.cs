@@ -34,7 +34,7 @@ namespace LightSwitchApplication
     {
       get
       {
-        return ((global::LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Product>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Product>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Product, global::LightSwitchApplication.Product.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+        return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
       }
     }
     
@@ -153,8 +153,7 @@ namespace LightSwitchApplication
       
       private static global::System.Boolean __Product_AllowSaveWithErrors(global::LightSwitchApplication.Product e)
       {
-        global::System.Boolean __result = false;
-        return __result;
+        return false;
       }
 
       public DetailsClass()
@@ -264,8 +263,7 @@ namespace LightSwitchApplication
         
         private static global::System.Boolean _Id_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
         {
-          global::System.Boolean __result = false;
-          return __result;
+          return false;
         }
         
         private static void _Id_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -293,8 +291,7 @@ namespace LightSwitchApplication
         
         private static global::System.Boolean _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
         {
-          global::System.Boolean __result = false;
-          return __result;
+          return false;
         }
         
         private static void _ProductName_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -322,8 +319,7 @@ namespace LightSwitchApplication
         
         private static global::System.Boolean _ProductPrice_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
         {
-          global::System.Boolean __result = false;
-          return __result;
+          return false;
         }
         
         private static void _ProductPrice_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -351,8 +347,7 @@ namespace LightSwitchApplication
         
         private static global::System.Boolean _ProductWeight_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
         {
-          global::System.Boolean __result = false;
-          return __result;
+          return false;
         }
         
         private static void _ProductWeight_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
