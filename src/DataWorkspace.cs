@@ -4,16 +4,12 @@ namespace LightSwitchApplication
     using System.ComponentModel;
     using System.Linq.Expressions;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Framework.Base;
-    using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
-    using Microsoft.LightSwitch.Details.Model;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [DebuggerNonUserCodeAttribute()]

@@ -6,16 +6,12 @@ namespace LightSwitchApplication
     using System.Linq.Expressions;
     using System.Collections;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Framework.Base;
-    using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
-    using Microsoft.LightSwitch.Details.Model;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     public sealed class Order : EntityObject<Order, Order.DetailsClass>
     {

@@ -29,16 +29,3 @@ namespace Microsoft.LightSwitch
         }
     }
 }
-
-// The generated files import these namespaces and use nothing from them.
-namespace Microsoft.LightSwitch.Model
-{
-}
-
-namespace Microsoft.LightSwitch.Details.Model
-{
-}
-
-namespace System.Windows.Controls
-{
-}
