@@ -260,8 +260,8 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Customer>.Entry dontOptimize = ApplicationData.DetailsClass.MethodSetProperties.Customers_Single;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Customer>.Entry dontOptimize0_ = ApplicationData.DetailsClass.PropertySetProperties.Customers;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Customer>.Entry dontOptimizeMethods = ApplicationData.DetailsClass.MethodSetProperties.Customers_Single;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Customer>.Entry dontOptimizeProperties = ApplicationData.DetailsClass.PropertySetProperties.Customers;
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal class MethodSetProperties
